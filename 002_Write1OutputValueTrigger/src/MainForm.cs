@@ -333,8 +333,8 @@ namespace Write1OutputValueTrigger
 			{
 				return;
 			}
-			polarityComboBox.SelectedIndex = channelPolarity[currentSelectedIndex];
 			digitalValueTextBox.Text = channelValue[currentSelectedIndex].ToString();
+			polarityComboBox.SelectedIndex = channelPolarity[currentSelectedIndex];
 			UpdateVoltValue();
 		}
 		void digitalValueTextBox_TextChanged(object sender, EventArgs e)
