@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using Stubs;
 using Xunit;
 
-// The tests share one port (the device stand-in's) and one display.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+// The tests share one port (the device stand-in's) and one display, and run on one thread, which owns every window.
+[assembly: CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
 
 namespace Tests
 {

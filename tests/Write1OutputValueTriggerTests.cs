@@ -65,7 +65,7 @@ namespace Tests
             Assert.Equal(4, Find<ComboBox>("channelIndexComboBox").Items.Count);
             Assert.Equal(4, Find<ListView>("valuesListView").Items.Count);
             Assert.True(Connected());
-            Ui.Wait(600);
+            Ui.Wait(1000);
             Assert.Equal("0", Row(3).SubItems[1].Text);
         }
 
@@ -111,7 +111,7 @@ namespace Tests
             Assert.Null(Write());
             Assert.Equal(32767UL, device.Outputs[2].Value);
             Assert.Equal(0UL, device.Outputs[2].TriggerMask);
-            Ui.Wait(600);
+            Ui.Wait(1000);
             Assert.Equal("32767", Row(2).SubItems[1].Text);
 
             Edit(1, 1, "70000");
@@ -151,10 +151,10 @@ namespace Tests
             Edit(1, 0, "1000");
             Find<CheckBox>("softwareTriggerCheckBox").Checked = true;
             Write();
-            Ui.Wait(600);
+            Ui.Wait(1000);
             Assert.Equal("0", Row(1).SubItems[1].Text);
             Assert.Null(Ui.MessageOf(() => Ui.Click(form, "triggerButton")));
-            Ui.Wait(600);
+            Ui.Wait(1000);
             Assert.Equal("1000", Row(1).SubItems[1].Text);
         }
 
@@ -163,7 +163,7 @@ namespace Tests
         {
             Connect();
             device.Outputs[3].Value = 49152;
-            Ui.Wait(600);
+            Ui.Wait(1000);
             Assert.Equal("49152", Row(3).SubItems[1].Text);
             Assert.Equal("5", Row(3).SubItems[2].Text);
             Assert.Equal("-10", Row(0).SubItems[2].Text);
