@@ -76,6 +76,7 @@ namespace Tests
         public void Connect_WithABadAddressOrNoDevice_GivesItsMessageAndEnablesNothing()
         {
             Assert.Equal("The IP address you enter is not valid, please try again.", Connect(form, "127", "", "0", "1"));
+            Assert.Equal("The IP address you enter is not valid, please try again.", Connect(form, "127", "x0", "0", "1"));
             Assert.Equal("The IP address (part 3) you enter is not valid, please try again.", Connect(form, "127", "0", "256", "1"));
             device.Stop();
             Assert.StartsWith("GetModuleType Exception occur : ", Connect(form));

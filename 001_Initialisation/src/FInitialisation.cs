@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
 using System.Text;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Threading;
 using Initialisation.MSXExxxx_WebReference;
@@ -344,8 +345,9 @@ namespace Initialisation
             ASCIIEncoding encoding = new ASCIIEncoding();
             Byte[] MXInfo = new Byte[255];
 
-            // Check IP address 0 to 3
-            if (TB_IPAddress_0.Text.ToString() == "" || TB_IPAddress_1.Text.ToString() == "" || TB_IPAddress_2.Text.ToString() == "" || TB_IPAddress_3.Text.ToString() == "")
+            // Check IP address 0 to 3: each part holds digits only (a paste gets past the key filter)
+            if (TB_IPAddress_0.Text.ToString() == "" || TB_IPAddress_1.Text.ToString() == "" || TB_IPAddress_2.Text.ToString() == "" || TB_IPAddress_3.Text.ToString() == ""
+                || !UInt64.TryParse(TB_IPAddress_0.Text, NumberStyles.None, null, out _) || !UInt64.TryParse(TB_IPAddress_1.Text, NumberStyles.None, null, out _) || !UInt64.TryParse(TB_IPAddress_2.Text, NumberStyles.None, null, out _) || !UInt64.TryParse(TB_IPAddress_3.Text, NumberStyles.None, null, out _))
             {
                 System.Windows.Forms.MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
