@@ -70,12 +70,14 @@ namespace Tests
         }
 
         [Fact]
-        public void Ok_WithNoDevice_GivesTheExceptionMessage()
+        public void Ok_WithNoDeviceOrNoAddress_GivesTheExceptionMessage()
         {
             device.Stop();
             Assert.StartsWith("AnalogOutputGetNumberOfChannels exception : ", Connect());
             Assert.False(Connected());
             device.Start();
+            Find<TextBox>("ipTextBox").Text = "";
+            Assert.StartsWith("AnalogOutputGetNumberOfChannels exception : ", Ui.MessageOf(() => Ui.Click(form, "okButton")));
         }
 
         [Fact]
@@ -162,11 +164,14 @@ namespace Tests
         public void Polling_ShowsEachOutputsValueAndVolts()
         {
             Connect();
+            Edit(3, 1, "0");
             device.Outputs[3].Value = 49152;
+            device.Outputs[0].Value = 32767;
             Ui.Wait(1000);
             Assert.Equal("49152", Row(3).SubItems[1].Text);
             Assert.Equal("5", Row(3).SubItems[2].Text);
-            Assert.Equal("-10", Row(0).SubItems[2].Text);
+            Assert.Equal("10", Row(0).SubItems[2].Text);
+            Assert.Equal("0", Row(1).SubItems[2].Text);
         }
 
         [Fact]

@@ -43,7 +43,6 @@ namespace Write1OutputValueTrigger
 			sys = new MSXExxxx();
 			// Each call may block for up to the 2000 ms timeout. The 400 ms timer polls every
 			// channel on the UI thread.
-			sys.Url = "http://" + ipTextBox.Text + ":5555";
 			sys.Timeout = 2000;
 			
 			// Stop polling while the channel count and list rows are rebuilt, so a tick never
@@ -58,7 +57,8 @@ namespace Write1OutputValueTrigger
 			DefaultResponse response;
 			try
 			{
-				
+				// An address that makes no URL, such as an empty one, throws here.
+				sys.Url = "http://" + ipTextBox.Text + ":5555";
 				response = sys.AnalogOutputGetNumberOfChannels(0, out count);
 				if(response.iReturnValue != 0 || response.syserrno != 0)
 				{
@@ -397,10 +397,18 @@ namespace Write1OutputValueTrigger
 						adcValue = 0;
 					}
 					valuesListView.Items[i].SubItems[1].Text = adcValue.ToString();
-					// adcValue minus 32768.0 is computed as a double, so readings below 32768 give
-					// negative volts instead of wrapping. Every channel is shown on the bipolar
-					// scale: 0 gives about -10.0003 V, 32768 gives 0 V and 65535 gives 10 V.
-					volt = ((adcValue-32768.0)*10.0)/32767.0;
+					// Each channel is shown on the scale of its polarity. Unipolar: 32767 gives 10 V.
+					// Bipolar: adcValue minus 32768.0 is computed as a double, so readings below
+					// 32768 give negative volts instead of wrapping; 0 gives about -10.0003 V,
+					// 32768 gives 0 V and 65535 gives 10 V.
+					if(channelPolarity[i] == 0)
+					{
+						volt = ((adcValue)*10.0)/32767.0;
+					}
+					else
+					{
+						volt = ((adcValue-32768.0)*10.0)/32767.0;
+					}
 					valuesListView.Items[i].SubItems[2].Text = String.Format("{0:0.###}", volt);
 				}
 			}
