@@ -386,28 +386,28 @@ namespace Write1OutputValueTrigger
 		{
 			try
 			{
-				ulong adcValue;
+				ulong dacValue;
 				double volt;
 				DefaultResponse response = null;
 				for(int i=0; i<anaOutCount; i++)
 				{
-					response = sys.AnalogOutputGetChannelValue((ulong)i, 0, out adcValue);
+					response = sys.AnalogOutputGetChannelValue((ulong)i, 0, out dacValue);
 					if(response.iReturnValue != 0 || response.syserrno != 0)
 					{
-						adcValue = 0;
+						dacValue = 0;
 					}
-					valuesListView.Items[i].SubItems[1].Text = adcValue.ToString();
+					valuesListView.Items[i].SubItems[1].Text = dacValue.ToString();
 					// Each channel is shown on the scale of its polarity. Unipolar: 32767 gives 10 V.
-					// Bipolar: adcValue minus 32768.0 is computed as a double, so readings below
+					// Bipolar: dacValue minus 32768.0 is computed as a double, so readings below
 					// 32768 give negative volts instead of wrapping; 0 gives about -10.0003 V,
 					// 32768 gives 0 V and 65535 gives 10 V.
 					if(channelPolarity[i] == 0)
 					{
-						volt = ((adcValue)*10.0)/32767.0;
+						volt = ((dacValue)*10.0)/32767.0;
 					}
 					else
 					{
-						volt = ((adcValue-32768.0)*10.0)/32767.0;
+						volt = ((dacValue-32768.0)*10.0)/32767.0;
 					}
 					valuesListView.Items[i].SubItems[2].Text = String.Format("{0:0.###}", volt);
 				}
