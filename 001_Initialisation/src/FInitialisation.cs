@@ -231,7 +231,7 @@ namespace Initialisation
         {
             for (int i = 0; i < cb.Items.Count; i++)
             {
-                if (Convert.ToInt64(((ListData)cb.Items[i]).Value) == value)
+                if (((ListData)cb.Items[i]).Value == value)
                 {
                     cb.SelectedIndex = i;
                     break;
@@ -268,7 +268,7 @@ namespace Initialisation
                     Combobox_set_SelectedValue(g_ChannelsICP[i], (Int64)icp);
                     // Only the value 1 enables the ICP selector. Any other value disables it, but
                     // its selection is still filled in above.
-                    g_ChannelsICP[i].Enabled = (icpAvailable == 1) ? true : false;
+                    g_ChannelsICP[i].Enabled = icpAvailable == 1;
                     // type indexes a two-entry table. A value above 1 throws, and the catch below
                     // reports it and ends the read.
                     g_ChannelsTye[i].Text = ChannelType[type];
@@ -342,11 +342,10 @@ namespace Initialisation
         //========================================================================================================================================
         private void B_Connect_Click(object sender, System.EventArgs e)
         {
-            ASCIIEncoding encoding = new ASCIIEncoding();
             Byte[] MXInfo = new Byte[255];
 
             // Check IP address 0 to 3: each part holds digits only (a paste gets past the key filter)
-            if (TB_IPAddress_0.Text.ToString() == "" || TB_IPAddress_1.Text.ToString() == "" || TB_IPAddress_2.Text.ToString() == "" || TB_IPAddress_3.Text.ToString() == ""
+            if (TB_IPAddress_0.Text == "" || TB_IPAddress_1.Text == "" || TB_IPAddress_2.Text == "" || TB_IPAddress_3.Text == ""
                 || !UInt64.TryParse(TB_IPAddress_0.Text, NumberStyles.None, null, out _) || !UInt64.TryParse(TB_IPAddress_1.Text, NumberStyles.None, null, out _) || !UInt64.TryParse(TB_IPAddress_2.Text, NumberStyles.None, null, out _) || !UInt64.TryParse(TB_IPAddress_3.Text, NumberStyles.None, null, out _))
             {
                 System.Windows.Forms.MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -354,13 +353,13 @@ namespace Initialisation
             else
             {
                 // Check IP address format
-                if (Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) >= 0 && Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) < 256)
+                if (Convert.ToUInt64(TB_IPAddress_0.Text, 10) >= 0 && Convert.ToUInt64(TB_IPAddress_0.Text, 10) < 256)
                 {
-                    if (Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) >= 0 && Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) < 256)
+                    if (Convert.ToUInt64(TB_IPAddress_1.Text, 10) >= 0 && Convert.ToUInt64(TB_IPAddress_1.Text, 10) < 256)
                     {
-                        if (Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10) >= 0 && Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10) < 256)
+                        if (Convert.ToUInt64(TB_IPAddress_2.Text, 10) >= 0 && Convert.ToUInt64(TB_IPAddress_2.Text, 10) < 256)
                         {
-                            if (Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10) >= 0 && Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10) < 256)
+                            if (Convert.ToUInt64(TB_IPAddress_3.Text, 10) >= 0 && Convert.ToUInt64(TB_IPAddress_3.Text, 10) < 256)
                             {
                                 // Stays disabled until the whole connect sequence succeeds. Every
                                 // early return below leaves it disabled.
